@@ -789,5 +789,17 @@ namespace Unity.VisualScripting.Generated.Aot
             invoker_op_Equality_1.Invoke(null, arg0, arg1);
             invoker_op_Equality_1.Invoke(null);
         }
+
+        [Preserve]
+        public static void UnityEngine_UI_RawImage_op_Inequality()
+        {
+            UnityEngine.UI.RawImage arg0 = default(UnityEngine.UI.RawImage);
+            UnityEngine.UI.RawImage arg1 = default(UnityEngine.UI.RawImage);
+            var result_op_Inequality = arg0 != arg1;
+
+            var invoker_op_Inequality_0 = new StaticFunctionInvoker<UnityEngine.UI.RawImage, UnityEngine.UI.RawImage, bool>(null);
+            invoker_op_Inequality_0.Invoke(null, arg0, arg1);
+            invoker_op_Inequality_0.Invoke(null);
+        }
     }
 }

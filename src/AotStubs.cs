@@ -4,6 +4,31 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
     {
+        [UnityEngine.Scripting.Preserve]
+        public static void UnityEngine_UIElements_UIDocument_op_Implicit()
+        {
+            UnityEngine.Object unityEngineUIElementsUIDocumentObject1 = default;
+            
+            var unityEngineUIElementsUIDocument = (bool)unityEngineUIElementsUIDocumentObject1;
+            
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(null, unityEngineUIElementsUIDocumentObject1);
+            staticFunctionInvoker.Invoke(null);
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public static void UnityEngine_UIElements_UIDocument_op_Equality()
+        {
+            UnityEngine.Object unityEngineUIElementsUIDocumentObject1 = default;
+            UnityEngine.Object unityEngineUIElementsUIDocumentObject2 = default;
+            
+            var unityEngineUIElementsUIDocument = unityEngineUIElementsUIDocumentObject1 == unityEngineUIElementsUIDocumentObject2;
+            
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(null, unityEngineUIElementsUIDocumentObject1, unityEngineUIElementsUIDocumentObject2);
+            staticFunctionInvoker.Invoke(null);
+        }
+
         /// <summary>
         /// The Preserve attribute keeps this method, and everything it references, from being
         /// stripped by the Unity linker. That matters on ahead-of-time platforms, where generic

@@ -37,6 +37,13 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
             AssertStubsKeep("op_Inequality", 2, "UnityEngine.Object::op_Equality");
         }
 
+        [Fact]
+        public void EveryTypeHasAllThreeStubs()
+        {
+            var operators = new[] { "op_Implicit", "op_Equality", "op_Inequality" };
+            Assert.Empty(Stubs.GroupBy(TypeName).Where(g => !operators.All(op => g.Any(m => m.Name == g.Key + "_" + op))).Select(g => g.Key));
+        }
+
         private static string TypeName(MethodInfo stub)
         {
             return stub.Name.Substring(0, stub.Name.IndexOf("_op_", StringComparison.Ordinal));
