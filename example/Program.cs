@@ -32,6 +32,11 @@ namespace Unity.VisualScripting.Generated.Aot.Example
 
                     kept++;
                     Console.WriteLine($"{method.DeclaringType.FullName}::{method.Name}");
+                    if (!method.HasBody)
+                    {
+                        continue;
+                    }
+
                     foreach (var referenced in method.Body.Instructions.Select(i => i.Operand).OfType<MethodReference>().Select(m => m.FullName).Distinct())
                     {
                         Console.WriteLine($"    {referenced}");
