@@ -69,9 +69,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // compared with a destroyed component would also be true.
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<TMPro.TMP_Text, TMPro.TMP_Text, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<TMPro.TMP_Text, TMPro.TMP_Text, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.Button arg1 = default(UnityEngine.UI.Button);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.Button, UnityEngine.UI.Button, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.Button, UnityEngine.UI.Button, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.Dropdown arg1 = default(UnityEngine.UI.Dropdown);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.Dropdown, UnityEngine.UI.Dropdown, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.Dropdown, UnityEngine.UI.Dropdown, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -194,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // touching any rendering state.
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.Graphic, UnityEngine.UI.Graphic, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.Graphic, UnityEngine.UI.Graphic, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.GraphicRaycaster arg1 = default(UnityEngine.UI.GraphicRaycaster);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.GraphicRaycaster, UnityEngine.UI.GraphicRaycaster, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.GraphicRaycaster, UnityEngine.UI.GraphicRaycaster, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.Image arg1 = default(UnityEngine.UI.Image);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.Image, UnityEngine.UI.Image, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.Image, UnityEngine.UI.Image, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.InputField arg1 = default(UnityEngine.UI.InputField);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.InputField, UnityEngine.UI.InputField, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.InputField, UnityEngine.UI.InputField, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.AspectRatioFitter arg1 = default(UnityEngine.UI.AspectRatioFitter);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.AspectRatioFitter, UnityEngine.UI.AspectRatioFitter, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.AspectRatioFitter, UnityEngine.UI.AspectRatioFitter, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.CanvasScaler arg1 = default(UnityEngine.UI.CanvasScaler);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.CanvasScaler, UnityEngine.UI.CanvasScaler, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.CanvasScaler, UnityEngine.UI.CanvasScaler, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -427,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.ContentSizeFitter arg1 = default(UnityEngine.UI.ContentSizeFitter);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.ContentSizeFitter, UnityEngine.UI.ContentSizeFitter, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.ContentSizeFitter, UnityEngine.UI.ContentSizeFitter, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.GridLayoutGroup arg1 = default(UnityEngine.UI.GridLayoutGroup);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.GridLayoutGroup, UnityEngine.UI.GridLayoutGroup, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.GridLayoutGroup, UnityEngine.UI.GridLayoutGroup, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.HorizontalLayoutGroup arg1 = default(UnityEngine.UI.HorizontalLayoutGroup);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.HorizontalLayoutGroup, UnityEngine.UI.HorizontalLayoutGroup, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.HorizontalLayoutGroup, UnityEngine.UI.HorizontalLayoutGroup, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.HorizontalOrVerticalLayoutGroup arg1 = default(UnityEngine.UI.HorizontalOrVerticalLayoutGroup);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.HorizontalOrVerticalLayoutGroup, UnityEngine.UI.HorizontalOrVerticalLayoutGroup, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.HorizontalOrVerticalLayoutGroup, UnityEngine.UI.HorizontalOrVerticalLayoutGroup, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.LayoutElement arg1 = default(UnityEngine.UI.LayoutElement);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.LayoutElement, UnityEngine.UI.LayoutElement, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.LayoutElement, UnityEngine.UI.LayoutElement, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two null LayoutGroup references would compare equal here.
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.LayoutGroup, UnityEngine.UI.LayoutGroup, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.LayoutGroup, UnityEngine.UI.LayoutGroup, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -664,9 +664,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.VerticalLayoutGroup arg1 = default(UnityEngine.UI.VerticalLayoutGroup);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.VerticalLayoutGroup, UnityEngine.UI.VerticalLayoutGroup, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.VerticalLayoutGroup, UnityEngine.UI.VerticalLayoutGroup, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This would be true, because both Mask operands are null.
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.Mask, UnityEngine.UI.Mask, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.Mask, UnityEngine.UI.Mask, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -743,9 +743,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.MaskableGraphic arg1 = default(UnityEngine.UI.MaskableGraphic);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.MaskableGraphic, UnityEngine.UI.MaskableGraphic, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.MaskableGraphic, UnityEngine.UI.MaskableGraphic, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
@@ -785,9 +785,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.UI.RawImage arg1 = default(UnityEngine.UI.RawImage);
             var result_op_Equality = arg0 == arg1;
 
-            var invoker_op_Equality_1 = new StaticFunctionInvoker<UnityEngine.UI.RawImage, UnityEngine.UI.RawImage, bool>(null);
-            invoker_op_Equality_1.Invoke(null, arg0, arg1);
-            invoker_op_Equality_1.Invoke(null);
+            var invoker_op_Equality_0 = new StaticFunctionInvoker<UnityEngine.UI.RawImage, UnityEngine.UI.RawImage, bool>(null);
+            invoker_op_Equality_0.Invoke(null, arg0, arg1);
+            invoker_op_Equality_0.Invoke(null);
         }
 
         [Preserve]
